@@ -3,7 +3,7 @@ using System.Reflection;
 namespace UnityEngine {
 	public class MonoBehaviour {
 		public void SendMessage(string methodName) {
-			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 		}
 	}
 	public static class Time {
