@@ -27,6 +27,7 @@ public class AppodealDemo : MonoBehaviour {
 	}
 	void Start()
 	{
+		Appodeal.initialize(appKey);
 		Appodeal.show (Appodeal.INTERSTITIAL);
 	}
 }
